@@ -26,3 +26,11 @@ namespace GTA.Native
     {
     }
 }
+
+namespace GTA
+{
+    // The host creates every class of a loaded DLL that derives from this one.
+    public abstract class Script
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using GTA;
+
+namespace LSRSS
+{
+    public class Main : Script
+    {
+        public Main()
+        {
+            Places.initPlaceLists();
+        }
+    }
+}
