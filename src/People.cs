@@ -42,7 +42,7 @@ namespace LSRSS
         public static Person SolomonRichards = new Person("Solomon Richards", "ig_solomon", true);
         public static Person AntonBeaudelaire = new Person("Anton Beaudelaire", "u_m_y_antonb", true);
 
-        public static Person AbigailMathers = new Person("Abigail Mathers", "c_s_b_abigail", true);
+        public static Person AbigailMathers = new Person("Abigail Mathers", "csb_abigail", true);
         public static Person ChrisFormage = new Person("Cris Formage", "cs_chrisformage", true);
         
         /// <summary>

@@ -17,6 +17,7 @@ namespace LSRSS.Tests
             Assert.Same(People.NonCeleb, People.ListOfPeople[21]);
             Assert.False(People.NonCeleb.isCeleb);
             Assert.True(People.ListOfPeople.Take(21).All(p => p.isCeleb));
+            Assert.All(People.ListOfPeople.Take(21), p => Assert.Matches("^(u_[fm]_[ymo]_|ig_|cs_|csb_)[a-z]+$", p.Model));
         }
 
         [Fact]
