@@ -17,7 +17,7 @@ namespace LSRSS
 
             // Self-registration, so each Person exists once in ListOfPeople for every
             // construction. Creating one outside People adds an extra entry.
-            LSRSS.People.ListOfPeople.Add(this);
+            People.ListOfPeople.Add(this);
         }
     }
 }
