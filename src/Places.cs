@@ -17,11 +17,11 @@ namespace LSRSS
         public static List<Location> ListOfPlaces = new List<Location>();
 
         //Type based lists
-        public static List<Location> lAirportD = new List<Location>();
         /// <summary>
         /// These lists stay empty until initPlaceLists runs. A list whose type has no case in that
         /// switch, or no matching entries, stays empty after it too.
         /// </summary>
+        public static List<Location> lAirportD = new List<Location>();
         public static List<Location> lAirportA = new List<Location>();
         public static List<Location> lHotelLS = new List<Location>();
         public static List<Location> lMotelLS = new List<Location>();
