@@ -182,11 +182,7 @@ namespace LSRSS
         public static Location Barbareno16 = new Location("16 Barbareno Rd", new Vector3(-3221.6f, 928.33f, 13.18f), LocationType.Residential, new Vector3(-3228.25f, 927.8f, 13.97f), 293);
         public static Location Barbareno17 = new Location("17 Barbareno Rd", new Vector3(-3211.66f, 916.67f, 13.46f), LocationType.Residential, new Vector3(-3218.1f, 912.81f, 13.99f), 313);
         public static Location Procopio4401 = new Location("4401 Procopio Dr", new Vector3(-310.5f, 6342.5f, 30.3f), LocationType.Residential, new Vector3(-302.6f, 6327.3f, 32.9f), 32);
-        /// <summary>
-        /// The field name and the display name give different house numbers. The display name is
-        /// what the string holds.
-        /// </summary>
-        public static Location Procopio4484 = new Location("4584 Procopio Dr", new Vector3(-108.2f, 6537.5f, 29.4f), LocationType.Residential, new Vector3(-106.3f, 6529.9f, 29.9f), 30);
+        public static Location Procopio4584 = new Location("4584 Procopio Dr", new Vector3(-108.2f, 6537.5f, 29.4f), LocationType.Residential, new Vector3(-106.3f, 6529.9f, 29.9f), 30);
         public static Location Grapeseed1893 = new Location("1893 Grapeseed Avenue", new Vector3(1670f, 4769.7f, 41.4f), LocationType.Residential, new Vector3(1663.1f, 4776.2f, 42f), 271);
         public static Location Grapeseed1891 = new Location("1891 Grapeseed Avenue", new Vector3(1674.3f, 4753.4f, 41.4f), LocationType.Residential, new Vector3(1664.2f, 4739.8f, 42f), 288);
         public static Location Grapeseed1889 = new Location("1889 Grapeseed Avenue", new Vector3(1690.8f, 4680f, 42.6f), LocationType.Residential, new Vector3(1683.2f, 4689.6f, 43.1f), 267);
